@@ -482,5 +482,15 @@ string OutputFilePath, [System.Runtime.InteropServices.In()] int Dpi, [System.Ru
         public virtual extern void SetSpecialDocument([System.Runtime.InteropServices.In()] int Count, [System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 string RoutingNumber, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 string AccountNumber, [System.Runtime.InteropServices.In()] ThresholdOptionEnum Threshold, [System.Runtime.InteropServices.In()] int Minimum, [System.Runtime.InteropServices.In()] int Contrast, [System.Runtime.InteropServices.In()] SpecialDocumentOptionsEnum Options, [System.Runtime.InteropServices.In()] ThresholdOptionEnum SecondThreshold, [System.Runtime.InteropServices.In()] int SecondContrast, [System.Runtime.InteropServices.In()] int Left, [System.Runtime.InteropServices.In()] int Top, [System.Runtime.InteropServices.In()] int Right, [System.Runtime.InteropServices.In()] int Bottom);
+
+        /// <summary>
+        /// The scanner's events, added and removed through the event provider that
+        /// _IScProEvents_Event names.
+        /// </summary>
+        public virtual extern event _IScProEvents_ScanCompleteEventHandler ScanComplete;
+
+        public virtual extern event _IScProEvents_MicrReadEventHandler MicrRead;
+
+        public virtual extern event _IScProEvents_ScanComplete2EventHandler ScanComplete2;
     }
 }
