@@ -2093,6 +2093,41 @@ namespace ScanCheckProLib
         [System.Runtime.InteropServices.DispIdAttribute(155)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSpecialDocument([System.Runtime.InteropServices.InAttribute()] int Count, [System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string RoutingNumber, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountNumber, [System.Runtime.InteropServices.InAttribute()] ScanCheckProLib.ThresholdOptionEnum Threshold, [System.Runtime.InteropServices.InAttribute()] int Minimum, [System.Runtime.InteropServices.InAttribute()] int Contrast, [System.Runtime.InteropServices.InAttribute()] ScanCheckProLib.SpecialDocumentOptionsEnum Options, [System.Runtime.InteropServices.InAttribute()] ScanCheckProLib.ThresholdOptionEnum SecondThreshold, [System.Runtime.InteropServices.InAttribute()] int SecondContrast, [System.Runtime.InteropServices.InAttribute()] int Left, [System.Runtime.InteropServices.InAttribute()] int Top, [System.Runtime.InteropServices.InAttribute()] int Right, [System.Runtime.InteropServices.InAttribute()] int Bottom);
+        
+        /// <summary>
+        /// The printer and cartridge properties that the server reads and sets. Their DispIds
+        /// follow the last one above, as the type library's own numbers were not at hand.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(156)]
+        ScanCheckProLib.DevPrinterEnum DevPrinter {
+            [System.Runtime.InteropServices.DispIdAttribute(156)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(156)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(157)]
+        ScanCheckProLib.PrintFileEnum PrintFile {
+            [System.Runtime.InteropServices.DispIdAttribute(157)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(158)]
+        int ScannerType {
+            [System.Runtime.InteropServices.DispIdAttribute(158)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(159)]
+        bool PrintCartridgeLoaded {
+            [System.Runtime.InteropServices.DispIdAttribute(159)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }
 
@@ -4675,6 +4710,16 @@ namespace ScanCheckProLib
     {
         JobTypeMicrRead = 1,
         JobTypeBatch = 2,
+    }
+
+    /// <summary>
+    /// Where the endorsement to print comes from: the device's own setting or the memory
+    /// endorsement set with SetPrintMemory.
+    /// </summary>
+    public enum PrintFileEnum
+    {
+        PrintFileDevice = 0,
+        PrintFileMemory = 1,
     }
 
     public enum ImageFormatEnum { }

@@ -483,6 +483,18 @@ string OutputFilePath, [System.Runtime.InteropServices.In()] int Dpi, [System.Ru
 string RoutingNumber, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 string AccountNumber, [System.Runtime.InteropServices.In()] ThresholdOptionEnum Threshold, [System.Runtime.InteropServices.In()] int Minimum, [System.Runtime.InteropServices.In()] int Contrast, [System.Runtime.InteropServices.In()] SpecialDocumentOptionsEnum Options, [System.Runtime.InteropServices.In()] ThresholdOptionEnum SecondThreshold, [System.Runtime.InteropServices.In()] int SecondContrast, [System.Runtime.InteropServices.In()] int Left, [System.Runtime.InteropServices.In()] int Top, [System.Runtime.InteropServices.In()] int Right, [System.Runtime.InteropServices.In()] int Bottom);
 
+        [System.Runtime.InteropServices.DispId(156)]
+        public virtual extern DevPrinterEnum DevPrinter { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+
+        [System.Runtime.InteropServices.DispId(157)]
+        public virtual extern PrintFileEnum PrintFile { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+
+        [System.Runtime.InteropServices.DispId(158)]
+        public virtual extern int ScannerType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispId(159)]
+        public virtual extern bool PrintCartridgeLoaded { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// The scanner's events, added and removed through the event provider that
         /// _IScProEvents_Event names.

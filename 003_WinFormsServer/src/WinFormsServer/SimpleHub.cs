@@ -196,11 +196,7 @@ namespace WinFormsServer
             {
                 _threadAction = () =>
                 {
-                    Type scanType = Type.GetTypeFromProgID("ScanCheckPro.ScPro");
-                    if (scanType != null)
-                    {
-                        _scanCheckPro = (ScPro)Activator.CreateInstance(scanType);
-                    }
+                    _scanCheckPro = (ScPro)Microsoft.VisualBasic.Interaction.CreateObject("ScanCheckPro.ScPro");
                 };
                 _actionReady.Set();
             }
@@ -836,7 +832,7 @@ namespace WinFormsServer
                 if (endorsementType != "B")
                 {
                     _scanCheckPro.PrintFile = ScanCheckProLib.PrintFileEnum.PrintFileDevice;
-                    _scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.DevPrinterDisable;
+                    _scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.devPrinterDisabled;
                 }
                 SetVirtualEndorsement(scanCheckPro, endorsement);
             }
@@ -856,7 +852,7 @@ namespace WinFormsServer
                     // A physical setup failure falls back to memory printing on DevPrinter1 and
                     // does not rethrow.
                     scanCheckPro.PrintFile = ScanCheckProLib.PrintFileEnum.PrintFileMemory;
-                    scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.DevPrinter1;
+                    scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.devPrinterEnabled;
 
                     const string message = "There was a problem setting the inkjet endorsement on the scanner.\n\n" +
                         "Click OK to continue scanning.\n" +
@@ -869,7 +865,7 @@ namespace WinFormsServer
             {
                 scanCheckPro.ClearVirtualEndorsements();
                 scanCheckPro.PrintFile = ScanCheckProLib.PrintFileEnum.PrintFileDevice;
-                scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.DevPrinterDisable;
+                scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.devPrinterDisabled;
             }
         }
 
@@ -884,7 +880,7 @@ namespace WinFormsServer
             virtualEndorsementOptions.Rotation = (ScanCheckProLib.VirtualEndorsementRotationEnum)endorsement.VirtualRotation;
             virtualEndorsementOptions.TextX = endorsement.VirtualLeft;
             virtualEndorsementOptions.TextY = endorsement.VirtualTop;
-            virtualEndorsementOptions.Mode = VirtualEndorsementModeEnum.VirtualEndorsementFront;
+            virtualEndorsementOptions.Mode = VirtualEndorsementModeEnum.virtualEndorsementModeFront;
             
             scanCheckPro.SetVirtualEndorsementOptions(virtualEndorsementOptions);
             DateTime currentDateTime = DateTime.Now;
@@ -903,7 +899,7 @@ namespace WinFormsServer
             if (scanCheckPro.PrintCartridgeLoaded)
             {
                 scanCheckPro.PrintFile = ScanCheckProLib.PrintFileEnum.PrintFileMemory;
-                scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.DevPrinter1;
+                scanCheckPro.DevPrinter = ScanCheckProLib.DevPrinterEnum.devPrinterEnabled;
 
                 int scannerType = scanCheckPro.ScannerType;
                 scanCheckPro.CheckEndorsementStart(scannerType, endorsement.PhysicalEndorsementWidth);
@@ -957,8 +953,10 @@ namespace WinFormsServer
             }
             catch { }
 
-            // Reattach the handler to ScanCheckPro's live connection point
-            _scanCheckPro.ScanComplete += new _IScProEvents_ScanCompleteEventHandler(this.ScanCheckPro_ScanComplete);
+            // Reattach the handler to ScanCheckPro's live connection point, kept in the static
+            // field so DetachCompleteHandler can remove it again
+            ScanComplete = new _IScProEvents_ScanCompleteEventHandler(this.ScanCheckPro_ScanComplete);
+            _scanCheckPro.ScanComplete += ScanComplete;
 
             currentDateTime = DateTime.Now;
             currentDateTime = currentDateTime.ToLocalTime();
@@ -966,8 +964,7 @@ namespace WinFormsServer
         }
 
         /// <summary>
-        /// Only removes the delegate held in the static ScanComplete field. AddCompleteHandler
-        /// never assigns that field, so handlers added there are not removed by this method.
+        /// Removes the delegate that AddCompleteHandler stored in the static ScanComplete field.
         /// </summary>
         private static void DetachCompleteHandler()
         {
@@ -1231,6 +1228,8 @@ namespace WinFormsServer
             DateTime currentDateTime = DateTime.Now;
             currentDateTime = currentDateTime.ToLocalTime();
             Trace.TraceInformation(currentDateTime.ToString() + " Inbound hub 'Send' triggered with payload: " + parameters);
+
+            MessageReceived?.Invoke(Context.ConnectionId, parameters);
 
             // Pass the raw payload string into the core execution bridge
             string res = this.Scan(parameters);
