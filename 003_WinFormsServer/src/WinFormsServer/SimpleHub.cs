@@ -1157,6 +1157,9 @@ namespace WinFormsServer
         private static void StaThreadLoop()
         {
             Trace.TraceInformation("Background STA Thread Loop successfully started with an active Message Pump.");
+            // Gives this thread its message queue before the timer starts; under Mono a timer
+            // started on a thread without one never ticks.
+            System.Windows.Forms.Application.DoEvents();
             _queueCheckTimer = new System.Windows.Forms.Timer();
             _queueCheckTimer.Interval = 50;
 
