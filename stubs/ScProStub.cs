@@ -103,6 +103,8 @@ namespace ScanCheckProStub
         public void SetVirtualEndorsementOptions(VirtualEndorsementOptions Options)
         {
             VirtualEndorsement = Options;
+            Trace.TraceInformation("Stand-in scanner: virtual endorsement \"" + Options.Text + "\" in " + Options.Font + ", height " + Options.TextHeight +
+                " at (" + Options.TextX + ", " + Options.TextY + "), rotation " + Options.Rotation + ", mode " + Options.Mode);
         }
 
         public void CheckEndorsementStart(int ScannerType, int BitmapLength)

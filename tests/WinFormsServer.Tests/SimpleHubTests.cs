@@ -122,6 +122,25 @@ namespace WinFormsServer.Tests
         }
 
         [Fact]
+        public void Send_SetsTheVirtualEndorsementAndWithTypeBThePrintMemoryToo()
+        {
+            _server.Send("{\"endorsement\":{\"type\":\"V\",\"virtualText\":\"PAID BR-204\",\"virtualLeft\":12,\"virtualTop\":34}}");
+
+            VirtualEndorsementOptions options = _server.Scanner.VirtualEndorsement;
+            Assert.Equal("PAID BR-204", options.Text);
+            Assert.Equal(12, options.TextX);
+            Assert.Equal(34, options.TextY);
+            Assert.Equal(VirtualEndorsementModeEnum.virtualEndorsementModeFront, options.Mode);
+            Assert.Equal(DevPrinterEnum.devPrinterDisabled, _server.Scanner.DevPrinter);
+
+            _server.Send("{\"endorsement\":{\"type\":\"B\",\"virtualText\":\"SCANNED\",\"virtualTop\":5,\"physicalText\":\"PAID 25-12\"}}");
+
+            Assert.Equal("SCANNED", _server.Scanner.VirtualEndorsement.Text);
+            Assert.Equal(5, _server.Scanner.VirtualEndorsement.TextY);
+            Assert.Equal("PAID 25-12", Encoding.UTF8.GetString((byte[])_server.Scanner.PrintMemory.Endorsement));
+        }
+
+        [Fact]
         public void SetUserNameJoinGroupAndLeaveGroup_ShowInTheWindowLog()
         {
             string id = _server.Connection.ConnectionId;
