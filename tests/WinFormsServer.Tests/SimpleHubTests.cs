@@ -1,9 +1,12 @@
+using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
 using ScanCheckProLib;
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace WinFormsServer.Tests
@@ -45,6 +48,49 @@ namespace WinFormsServer.Tests
             // The next pass reports its cheque once: the last pass's handler was detached.
             _server.AddCheque("c", "E111E");
             Assert.Equal(new[] { "111", "Scan finished" }, _server.Send(ScanRequest).Select(m => m.Value.StartsWith("{") ? JsonConvert.DeserializeObject<DocumentstageRequest>(m.Value).MICR : m.Value));
+
+            // The same cheque again is taken for the driver's cached one: the hub feeds again and finds the hopper empty.
+            _server.AddCheque("d", "E111E");
+            Assert.Equal(new[] { "111", NoChecks }, _server.Send(ScanRequest).Select(m => m.Value.StartsWith("{") ? JsonConvert.DeserializeObject<DocumentstageRequest>(m.Value).MICR : m.Value));
+        }
+
+        [Fact]
+        public void Send_FromTwoClientsAtOnceAnswersBothAndEachChequeCarriesItsCallersRequest()
+        {
+            for (int i = 0; i < 3; i++) _server.AddCheque("t" + i, "E90" + i + "E");
+            string[] users = { "teller", "clerk" };
+            var messages = users.Select(u => new BlockingCollection<string>()).ToArray();
+            var connections = users.Select(u => new HubConnection(_server.Form.ServerUrl)).ToArray();
+            try
+            {
+                var hubs = connections.Select(c => c.CreateHubProxy("SimpleHub")).ToArray();
+                for (int c = 0; c < 2; c++)
+                {
+                    var received = messages[c];
+                    hubs[c].On<string, string>("addMessage", (name, message) => received.Add(message));
+                    connections[c].Start().Wait();
+                }
+
+                var sends = Enumerable.Range(0, 2).Select(c => hubs[c].Invoke("Send", ScanRequest.Replace("teller", users[c]))).ToArray();
+                Assert.True(Task.WaitAll(sends, TimeSpan.FromSeconds(60)), "A caller was never answered.");
+
+                int cheques = 0;
+                for (int c = 0; c < 2; c++)
+                {
+                    // Each client sees both callers' statuses; the cheques go to their caller alone.
+                    for (int statuses = 0; statuses < 2 && messages[c].TryTake(out string message, TimeSpan.FromSeconds(30));)
+                    {
+                        if (!message.StartsWith("{")) { statuses++; continue; }
+                        Assert.Equal(users[c], JsonConvert.DeserializeObject<DocumentstageRequest>(message).UserName);
+                        cheques++;
+                    }
+                }
+                Assert.Equal(3, cheques);
+            }
+            finally
+            {
+                foreach (var connection in connections) connection.Dispose();
+            }
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace WinFormsServer
 
         private static ScPro _scanCheckPro;
         private static _IScProEvents_ScanCompleteEventHandler ScanComplete;
-        private static object deserializedJson;
+        private object deserializedJson;
         private static string serialNumber;
         private static string activeModel;
         private static Thread _longLivedStaThread;
@@ -81,7 +81,7 @@ namespace WinFormsServer
             public Endorsement Endorsement { get; set; }
         }
         /// <summary>
-        /// Entry point for every client request. An args string containing "Eject" or
+        /// Entry point for every client request. An args string that is "Eject" or
         /// "ShutdownScanner" skips JSON parsing entirely; any other text is treated as serialized
         /// InputParams. The return value is one of a small set of fixed status strings that Send
         /// broadcasts.
@@ -106,10 +106,10 @@ namespace WinFormsServer
                 // Refreshes the detected serial from whatever InitializeScanner last stored. It
                 // stays empty until a first initialization succeeds.
                 _detectedSerialNumber = serialNumber;
-                // A substring match, so any payload text that contains "Eject" is routed to the
-                // eject path, including JSON.
-                if (args.Contains("Eject")) return HandleWebEject();
-                if (args.Contains("ShutdownScanner")) return HandleWebShutdown();
+                // Only the plain command, not a JSON text that contains the word, ejects or shuts
+                // down.
+                if (CleanInboundArguments(args) == "Eject") return HandleWebEject();
+                if (CleanInboundArguments(args) == "ShutdownScanner") return HandleWebShutdown();
 
                 // STEP 1: CLEAN INBOUND STRINGS & DESERIALIZE
                 string cleanedArgs = CleanInboundArguments(args);
@@ -118,9 +118,8 @@ namespace WinFormsServer
                     ContractResolver = new CamelCasePropertyNamesContractResolver(),
                     NullValueHandling = NullValueHandling.Ignore
                 };
-                // Stored in a static, so concurrent callers share the parameters of whichever
-                // request parsed last. ScanComplete and ConfigurePrintEndorsements read this same
-                // field later.
+                // Stored on this hub instance, so each request keeps its own parameters.
+                // ScanComplete and ConfigurePrintEndorsements read this same field later.
                 deserializedJson = JsonConvert.DeserializeObject<InputParams>(cleanedArgs, jsonSettings);
 
                 // STEP 2: RESET RUNTIME FLAGS & PARAMETERS
@@ -150,10 +149,17 @@ namespace WinFormsServer
                 currentDateTime = currentDateTime.ToLocalTime();
                 Trace.TraceInformation(currentDateTime.ToString() + " Preparing track buffers for fresh execution pass.");
 
-                scanResult = ExecuteBackgroundScanCycle(imageFormats, ref currentHardwareStatus);
-                // Turns the raw result and cached status into one of "Scan finished", "Scanner COM
-                // Exception" or "No checks were available to scan."
-                resStr = EvaluateScanRetrospective(scanResult, currentHardwareStatus, activeModel);
+                try
+                {
+                    scanResult = ExecuteBackgroundScanCycle(imageFormats, ref currentHardwareStatus);
+                    // Turns the raw result and cached status into one of "Scan finished", "Scanner
+                    // COM Exception" or "No checks were available to scan."
+                    resStr = EvaluateScanRetrospective(scanResult, currentHardwareStatus, activeModel);
+                }
+                finally
+                {
+                    _isHardwareCurrentlyExecuting = false;
+                }
             }
             catch (COMException ex)
             {
@@ -189,9 +195,8 @@ namespace WinFormsServer
             if (_scanCheckPro != null) return true;
             Trace.TraceWarning("Scanner object was null in Scan call. Driving dynamic instantiation on stable STA thread...");
 
-            // The action is assigned and signalled under _syncLock so another hub call cannot
-            // overwrite _threadAction between the two steps. The wait happens outside the lock,
-            // because the action itself may need the lock.
+            // The action is assigned, signalled and waited for under _syncLock so another hub call
+            // cannot overwrite _threadAction before the STA thread has run this one.
             lock (_syncLock)
             {
                 _threadAction = () =>
@@ -199,8 +204,8 @@ namespace WinFormsServer
                     _scanCheckPro = (ScPro)Microsoft.VisualBasic.Interaction.CreateObject("ScanCheckPro.ScPro");
                 };
                 _actionReady.Set();
+                _actionComplete.WaitOne();
             }
-            _actionComplete.WaitOne();
 
             if (_scanCheckPro != null)
             {
@@ -284,8 +289,8 @@ namespace WinFormsServer
                         try { SetupEndorsement(_scanCheckPro, endorsementPayload); } catch { Trace.TraceWarning("Hardware printer alignment exception bypassed."); }
                     };
                     _actionReady.Set();
+                    _actionComplete.WaitOne();
                 }
-                _actionComplete.WaitOne();
             }
         }
 
@@ -408,8 +413,8 @@ namespace WinFormsServer
                     }
                 };
                 _actionReady.Set();
+                _actionComplete.WaitOne();
             }
-            _actionComplete.WaitOne();
 
             // Safe to read after WaitOne, because _actionComplete is only set once the action has
             // finished writing these locals.
@@ -525,8 +530,8 @@ namespace WinFormsServer
             {
                 _threadAction = () => { _scanCheckPro?.Shutdown(); };
                 _actionReady.Set();
+                _actionComplete.WaitOne();
             }
-            _actionComplete.WaitOne();
             return "ShutdownScanner";
         }
 
@@ -536,8 +541,8 @@ namespace WinFormsServer
             {
                 _threadAction = () => { DetachCompleteHandler(); };
                 _actionReady.Set();
+                _actionComplete.WaitOne();
             }
-            _actionComplete.WaitOne();
 
             DateTime currentDateTime = DateTime.Now;
             currentDateTime = currentDateTime.ToLocalTime();
@@ -721,11 +726,10 @@ namespace WinFormsServer
             {
                 using (var ms = new MemoryStream(incomingImageBytes))
                 using (var bmp = new Bitmap(ms))
+                using (Bitmap bitonalBmp = new Bitmap(bmp.Width, bmp.Height, PixelFormat.Format1bppIndexed))
                 {
                     int width = bmp.Width;
                     int height = bmp.Height;
-
-                    Bitmap bitonalBmp = new Bitmap(width, height, PixelFormat.Format1bppIndexed);
 
                     // Locking as 32bppArgb makes GDI+ convert any source format, so each pixel is
                     // 4 bytes in B,G,R,A order.
@@ -783,6 +787,7 @@ namespace WinFormsServer
                     EncoderParameters encoderParams = new EncoderParameters(1);
                     encoderParams.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)EncoderValue.CompressionCCITT4);
 
+                    using (encoderParams)
                     using (MemoryStream outputMs = new MemoryStream())
                     {
                         bitonalBmp.Save(outputMs, tiffCodec, encoderParams);
@@ -996,6 +1001,7 @@ namespace WinFormsServer
                 DateTime currentDateTime = DateTime.Now;
                 currentDateTime = currentDateTime.ToLocalTime();
                 Trace.TraceInformation(currentDateTime.ToString() + " In Scan Complete function.");
+                _capturedEventMicrLine = scanResult.MicrCode;
 
                 // Safety check: make sure the scanner and input parameters are present before running
                 if (_scanCheckPro == null || deserializedJson == null)

@@ -525,7 +525,7 @@ namespace WinFormsServer.DccApi
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int BUICGetTiffPages(string InputFile);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int BUICGetMicrLine(string InputFile, short iPage, string MicrLine, short MicrLineSize);
+        internal static extern int BUICGetMicrLine(string InputFile, short iPage, StringBuilder MicrLine, short MicrLineSize);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int BUICSetMicrLine(string InputFile, short iPage, string MicrLine, short MicrLineSize, string OutputFile);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
@@ -533,13 +533,12 @@ namespace WinFormsServer.DccApi
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int DCCResolveTwoPassMICR(string szFirstMICR, string szSecondMICR, StringBuilder szFinalMICR);
         /// <summary>
-        /// A parameter typed object is marshaled as a COM VARIANT unless attributed otherwise. The
-        /// same applies to dwStartPosition in DCCBatchPrintString.
+        /// A parameter typed object is marshaled as a COM VARIANT unless attributed otherwise.
         /// </summary>
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int funcFindBUICScanner(object wNumSCSIAdapters, ref byte pbAdapter, ref byte pbTargetID);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int BUICGetScannerInfo(ref byte pbAdapter, ref byte pbTargetID, string pcVendor, string pcProduct, string pcRelease, int iMessageBox);
+        internal static extern int BUICGetScannerInfo(ref byte pbAdapter, ref byte pbTargetID, StringBuilder pcVendor, StringBuilder pcProduct, StringBuilder pcRelease, int iMessageBox);
         /// <summary>
         /// No buffer size is passed, so the StringBuilder capacity must cover the longest serial
         /// number the driver writes.
@@ -577,9 +576,9 @@ namespace WinFormsServer.DccApi
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int funcTS400GetScannerRunInfo(int puiWorkMinutes, int puiNumDocs);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int FindE13BMicr(string szCheckFileName, int iPage, int iRotate, string szOCRMicr, string szOCRConfidence);
+        internal static extern int FindE13BMicr(string szCheckFileName, int iPage, int iRotate, StringBuilder szOCRMicr, StringBuilder szOCRConfidence);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int FindE13BMicrMem(int pMem, string szOCRMicr, string szOCRConfidence);
+        internal static extern int FindE13BMicrMem(int pMem, StringBuilder szOCRMicr, StringBuilder szOCRConfidence);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int VerifyMicr(string szMagneticMicr, string szOCRMicr, string szOCRMicrConfidence, string szResults, int iMaxMagneticErrors);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
@@ -598,7 +597,7 @@ namespace WinFormsServer.DccApi
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int DCCScan(string pszFrontTiff, string pszBackTiff, string pszFrontJPEG, string pszBackJPEG, StringBuilder pszMICR, ref int piFinalImageQuality, ref int piFinalContrast, ref TypDocStatus piDocStatus);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int DCCScanLong(string sFrontFileName, string pcFrontImage, ref int plFrontFileSize, int iFormatComp);
+        internal static extern int DCCScanLong(string sFrontFileName, [Out] byte[] pcFrontImage, ref int plFrontFileSize, int iFormatComp);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int DCCScanUV(string pszFrontJPEG, string pcFrontImage, ref int plFrontFileSize, int iFormatComp);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
@@ -662,7 +661,7 @@ namespace WinFormsServer.DccApi
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int DCCMicrGetWidth10Inches(int bDocID);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-        internal static extern int DCCBatchPrintString(string pcPrintString, object dwStartPosition, int dwMode, int iStartCOunter, int iIncrement);
+        internal static extern int DCCBatchPrintString(string pcPrintString, int dwStartPosition, int dwMode, int iStartCOunter, int iIncrement);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
         internal static extern int DCCBatchPrintBMP(string pcPrintString, int dwStartPosition, int dwMode, int iStartCOunter, int iIncrement, int iTextHeight, int iLeft, int iTop, int iBold, int iItalic, string szFont);
         [DllImport("BUICAP32.DLL", CharSet = CharSet.Ansi, BestFitMapping = false, ThrowOnUnmappableChar = true)]
