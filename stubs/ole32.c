@@ -118,7 +118,7 @@ BSTR_PROPERTY(Font)
 
 #define PAIR(name) (const void *)get_##name, (const void *)put_##name
 
-/* The order of IVirtualEndorsementOptions in 002_ScanCheckProLib, behind IUnknown and IDispatch. */
+/* The order of IVirtualEndorsementOptions in ScanCheckProLib, behind IUnknown and IDispatch. */
 static const void *options_vtable[] = {
     (const void *)QueryInterface, (const void *)AddRef, (const void *)Release,
     (const void *)GetTypeInfoCount, (const void *)GetTypeInfo, (const void *)GetIDsOfNames, (const void *)Invoke,
