@@ -904,7 +904,7 @@ namespace ScanCheckProLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("971BB1A9-7AC2-40B3-89C8-FBB8CFA20406")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IScPro {
         
         /// <summary>
@@ -1342,7 +1342,7 @@ namespace ScanCheckProLib
     /// slots in declaration order, which means reordering, inserting or removing members misaligns
     /// calls with the COM object.
     /// </summary>
-    [ComImport, Guid("2A53CD04-41AD-4906-803C-ED7182AF5557"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("2A53CD04-41AD-4906-803C-ED7182AF5557"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMemoryEndorsement
     {
         /// <summary>
@@ -1357,7 +1357,7 @@ namespace ScanCheckProLib
     /// Returns the front and back of a scanned item, each in TIFF and in JPEG form, as four
     /// separate byte SAFEARRAYs.
     /// </summary>
-    [ComImport, Guid("897BF6B9-D26B-47EB-B7FE-9E88A96983DA"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("897BF6B9-D26B-47EB-B7FE-9E88A96983DA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMemoryScanResult
     {
         /// <summary>
@@ -1382,7 +1382,7 @@ namespace ScanCheckProLib
     /// Each setter's value is marked In, so it is passed into the object only and is not copied
     /// back to the caller.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("83149095-B8E6-4382-8F53-5205C7468D4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("83149095-B8E6-4382-8F53-5205C7468D4F")]
     public interface IScProOptions
     {
         [DispId(1)]
@@ -1452,7 +1452,7 @@ namespace ScanCheckProLib
     /// Describes the outcome for one scanned item: where it was sent and for which job type, its
     /// memory or file images, MICR and OCR text, and quality figures.
     /// </summary>
-    [ComImport, Guid("96A5DEC7-CEBF-4C7A-AA3A-788A93FB2157"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("96A5DEC7-CEBF-4C7A-AA3A-788A93FB2157"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanResult
     {
         [DispId(1)]
@@ -1509,7 +1509,7 @@ namespace ScanCheckProLib
     /// Summarises a batch with an integer Checks count, the batch's destination, and a
     /// FileScanResults object obtained as an interface pointer.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("45B534A0-34D6-4CDC-AD8A-52F8E84E803D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("45B534A0-34D6-4CDC-AD8A-52F8E84E803D")]
     public interface IScanResults
     {
         [DispId(1)]
@@ -1526,7 +1526,7 @@ namespace ScanCheckProLib
     /// Exposes read-only scanner identity and usage values. Vendor, Product, Release and
     /// SerialNumber arrive as strings, and the counters and type arrive as integers.
     /// </summary>
-    [ComImport, Guid("9BAD96FD-5DA2-4C47-A0E5-AB92D45C5939"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("9BAD96FD-5DA2-4C47-A0E5-AB92D45C5939"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScannerInfo
     {
         /// <summary>
@@ -1572,7 +1572,7 @@ namespace ScanCheckProLib
     /// Links a ScpRequest to its outcome. The single result is exposed as IScanResult2 and the
     /// batch result as IScanResults2, not as IScanResult or IScanResults from this file.
     /// </summary>
-    [ComImport, Guid("2684B0C8-AE81-40D2-9339-78ABE5202A43"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("2684B0C8-AE81-40D2-9339-78ABE5202A43"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScpResponse
     {
         [DispId(1)]
@@ -1589,7 +1589,7 @@ namespace ScanCheckProLib
     /// Describes a special document by routing and account number strings, three integer limits and
     /// an options value, all of them read-only.
     /// </summary>
-    [ComImport, Guid("ED401100-703A-4343-B4C9-5813AB51F055"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("ED401100-703A-4343-B4C9-5813AB51F055"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISpecialDocument
     {
         [DispId(1)]
@@ -1632,7 +1632,7 @@ namespace ScanCheckProLib
     /// InterfaceType attribute, a ComImport interface defaults to dual, so callers can bind either
     /// through the vtable or through IDispatch by DispId.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("10A113CA-1AB5-4F45-8C99-DF4F35C1DA03")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScPro2 : ScanCheckProLib.IScPro
@@ -2919,7 +2919,7 @@ namespace ScanCheckProLib
     
     [Guid("146DEE48-DCFD-4AE0-B94C-F3A8BD845E6A")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class ScpRequestClass : IScpRequest, ScpRequest, IScpSources
     {
@@ -2956,7 +2956,7 @@ namespace ScanCheckProLib
     
     [Guid("C98A9F51-7E89-4019-A202-22EA79FA417E")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class ScpSourceClass : IScpSource, ScpSource
     {
@@ -3052,7 +3052,7 @@ namespace ScanCheckProLib
     
     [Guid("F64C9F21-F87C-424A-A648-0487FC68DF9E")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class SpecialDocumentsClass : ISpecialDocuments, SpecialDocuments, System.Collections.IEnumerable
     {
@@ -3199,7 +3199,7 @@ namespace ScanCheckProLib
     /// </summary>
     [Guid("EE22D766-8105-4B11-801E-8DECEFF06291")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IScProEvents
     {
@@ -4742,7 +4742,7 @@ namespace ScanCheckProLib
     /// The IIDs of the interfaces below that the type library names were not at hand; these GUIDs
     /// are the wrapper's own.
     /// </summary>
-    [ComImport, Guid("B66165A2-D977-4728-A097-187BA08AE4FC"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("B66165A2-D977-4728-A097-187BA08AE4FC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanResult2 : IScanResult
     {
         [DispId(1)]
@@ -4782,7 +4782,7 @@ namespace ScanCheckProLib
     /// <summary>
     /// Adds FileScanResults2, the same file results seen through IFileScanResults2.
     /// </summary>
-    [ComImport, Guid("A542F691-2AB2-4A7B-9F24-2E262D4065B6"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("A542F691-2AB2-4A7B-9F24-2E262D4065B6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanResults2 : IScanResults
     {
         [DispId(1)]
@@ -4798,7 +4798,7 @@ namespace ScanCheckProLib
         IFileScanResults2 FileScanResults2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)][return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("64D625E6-AA0F-4F3E-BA5A-AA53EC79F7F1"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("64D625E6-AA0F-4F3E-BA5A-AA53EC79F7F1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScpSources
     {
         [DispId(0)]
@@ -4811,7 +4811,7 @@ namespace ScanCheckProLib
         bool IsSourceIncluded([In] SourceTypeEnum SourceType);
     }
 
-    [ComImport, Guid("F9FB341F-E8EC-475E-8CB9-C09DD43A236A"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("F9FB341F-E8EC-475E-8CB9-C09DD43A236A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScpRequest
     {
         [DispId(0x2000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -4821,7 +4821,7 @@ namespace ScanCheckProLib
         bool IsSourceIncluded([In] SourceTypeEnum SourceType);
     }
 
-    [ComImport, Guid("ADF3DB4C-DD59-429D-8FF6-3478CC4E7567"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("ADF3DB4C-DD59-429D-8FF6-3478CC4E7567"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScpSource
     {
         [DispId(0x10000004), MethodImpl(MethodImplOptions.InternalCall)]
@@ -4838,7 +4838,7 @@ namespace ScanCheckProLib
         void SetOutput([In] ImageFormatEnum ImageFormat, [MarshalAs(UnmanagedType.BStr)][In] string Output);
     }
 
-    [ComImport, Guid("644D58EC-0DF6-475A-8ACB-275486D30C21"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("644D58EC-0DF6-475A-8ACB-275486D30C21"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISpecialDocuments : System.Collections.IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -4849,14 +4849,14 @@ namespace ScanCheckProLib
         void Add([MarshalAs(UnmanagedType.BStr)][In] string RoutingNumber, [MarshalAs(UnmanagedType.BStr)][In] string AccountNumber, [In] int Threshold, [In] int Minimum, [In] int Contrast, [In] SpecialDocumentOptionsEnum Options);
     }
 
-    [ComImport, Guid("B4CC2866-5492-4878-B863-C9E3BBB82413"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("B4CC2866-5492-4878-B863-C9E3BBB82413"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IUsbScannerInfo { }
 
     /// <summary>
     /// Outgoing interface of the image window; its IID is the one that
     /// _IImageWindowEvents_EventProvider looks up.
     /// </summary>
-    [ComImport, Guid("B9E403CB-18F0-49BC-A436-CD23C9C44EF2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 4112)]
+    [ComImport, Guid("B9E403CB-18F0-49BC-A436-CD23C9C44EF2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IImageWindowEvents { }
 
     [ComVisible(false), ComEventInterface(typeof(_IImageWindowEvents), typeof(_IImageWindowEvents_EventProvider))]

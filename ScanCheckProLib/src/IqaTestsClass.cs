@@ -13,11 +13,11 @@ namespace ScanCheckProLib
     using System.Security;
 
     /// <summary>
-    /// ClassInterface value 0 means no class interface is generated, so COM clients reach these
+    /// ClassInterfaceType.None means no class interface is generated, so COM clients reach these
     /// members through the implemented interfaces. ComImport with this Guid makes construction
     /// create the COM object by that class identifier rather than run managed code.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("8CF8DDD8-8261-4021-B48E-47DAB611ED9C")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8CF8DDD8-8261-4021-B48E-47DAB611ED9C")]
     [ComImport]
     public class IqaTestsClass : IIqaTests, IqaTests
     {

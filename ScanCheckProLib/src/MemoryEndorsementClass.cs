@@ -8,7 +8,7 @@ namespace ScanCheckProLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), Guid("58C389A4-45A4-4F04-A51A-2DD5FE024A57"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("58C389A4-45A4-4F04-A51A-2DD5FE024A57"), ComImport]
     public class MemoryEndorsementClass : IMemoryEndorsement, MemoryEndorsement
     {
         [DispId(1)]

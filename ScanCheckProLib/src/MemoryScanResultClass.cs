@@ -8,7 +8,7 @@ namespace ScanCheckProLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), Guid("BA9F3ADD-0802-436B-9DDD-E1B8795D5FBF"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("BA9F3ADD-0802-436B-9DDD-E1B8795D5FBF"), ComImport]
     public class MemoryScanResultClass : IMemoryScanResult, MemoryScanResult
     {
         /// <summary>

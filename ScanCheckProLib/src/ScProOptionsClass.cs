@@ -11,10 +11,10 @@ namespace ScanCheckProLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ClassInterface 0 generates no class interface, so members are reached through the
+    /// ClassInterfaceType.None generates no class interface, so members are reached through the
     /// implemented interfaces. The runtime forwards each extern accessor to the COM object.
     /// </summary>
-    [ComImport, TypeLibType((short) 34), ClassInterface((short) 0), Guid("15FD26AA-0907-4E3D-ADBA-AF29E5B4E710")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), Guid("15FD26AA-0907-4E3D-ADBA-AF29E5B4E710")]
     public class ScProOptionsClass : IScProOptions, ScProOptions
     {
         [DispId(1)]
