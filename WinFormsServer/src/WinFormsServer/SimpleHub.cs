@@ -40,7 +40,6 @@ namespace WinFormsServer
         private static string _detectedSerialNumber = string.Empty;
         private static string _lastProcessedMicr = string.Empty;
         private static int _lastProcessedCheckCount = 0;
-        // === RECURSION GUARDS & GHOST FLAGS ===
         private static bool _isHardwareCurrentlyExecuting = false;
         private static string _capturedEventMicrLine = string.Empty;
         private static int _isEventAlreadyProcessing = 0;
@@ -88,7 +87,6 @@ namespace WinFormsServer
         /// </summary>
         public string Scan(string args)
         {
-            string excepHandlerRes;
             string resStr = string.Empty;
             EnsureScannerInitialized();
             activeModel = GetScannerDescription() ?? "Unknown";
@@ -111,7 +109,6 @@ namespace WinFormsServer
                 if (CleanInboundArguments(args) == "Eject") return HandleWebEject();
                 if (CleanInboundArguments(args) == "ShutdownScanner") return HandleWebShutdown();
 
-                // STEP 1: CLEAN INBOUND STRINGS & DESERIALIZE
                 string cleanedArgs = CleanInboundArguments(args);
                 var jsonSettings = new JsonSerializerSettings
                 {
@@ -122,21 +119,17 @@ namespace WinFormsServer
                 // ScanComplete and ConfigurePrintEndorsements read this same field later.
                 deserializedJson = JsonConvert.DeserializeObject<InputParams>(cleanedArgs, jsonSettings);
 
-                // STEP 2: RESET RUNTIME FLAGS & PARAMETERS
                 ResetPrerunStateVariables();
 
-                // STEP 3: CHECK PRE-SCAN READINESS & STATUS FLAGS
-                int hardwareStatus = DCCAPI.BUICGetParam(224);
+                int hardwareStatus = DCCAPI.BUICGetParam(DCCAPI.CFG_RO_SCANNER_STATUS);
                 if (!CheckPreScanReadiness(activeModel, hardwareStatus))
                 {
                     resStr = "No checks were available to scan.";
                     return resStr;
                 }
 
-                // STEP 4: CONFIGURE ENDORSEMENT PRINTER LAYOUT LANES
                 ConfigurePrintEndorsements(hardwareStatus, activeModel);
 
-                // STEP 5: EXECUTE ACTIVE PASS REQUEST WITH RECURSION PROTECTION
                 if (_isHardwareCurrentlyExecuting)
                 {
                     Trace.TraceWarning("Aborted an internal background thread recursion loop pass.");
@@ -145,9 +138,7 @@ namespace WinFormsServer
 
                 _isHardwareCurrentlyExecuting = true;
 
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceInformation(currentDateTime.ToString() + " Preparing track buffers for fresh execution pass.");
+                Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " Preparing track buffers for fresh execution pass.");
 
                 try
                 {
@@ -163,15 +154,12 @@ namespace WinFormsServer
             }
             catch (COMException ex)
             {
-                excepHandlerRes = ex.Message;
                 resStr = "Scanner COM Exception";
-                Trace.TraceError(DateTime.Now.ToLocalTime().ToString() + " In COMException ." + resStr + " Code: " + ex.ErrorCode.ToString() + " Msg: " + excepHandlerRes);
+                Trace.TraceError(DateTime.Now.ToLocalTime().ToString() + " In COMException ." + resStr + " Code: " + ex.ErrorCode.ToString() + " Msg: " + ex.Message);
             }
             catch (Exception ex)
             {
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceError(currentDateTime.ToString() + " In Exception." + ex.Message);
+                Trace.TraceError(DateTime.Now.ToLocalTime().ToString() + " In Exception." + ex.Message);
                 resStr = "No checks were available to scan.";
             }
             finally
@@ -224,16 +212,16 @@ namespace WinFormsServer
             try
             {
                 DCCAPI.BUICSetParam(DCCAPI.BPARAM_PRINTER, 1);
-                DCCAPI.BUICSetParam(31, 1);
+                DCCAPI.BUICSetParam(DCCAPI.CFG_DEV_PRINTER, 1);
             }
             catch { }
         }
 
         private bool CheckPreScanReadiness(string model, int status)
         {
-            // Status -2147483647 is already rejected inside IsScannerReady. This repeat check only
-            // makes the rejection explicit here.
-            if (!IsScannerReady(model, status) || status == -2147483647)
+            // EMPTY_HOPPER is already rejected inside IsScannerReady. This repeat check only makes
+            // the rejection explicit here.
+            if (!IsScannerReady(model, status) || status == DCCAPI.EMPTY_HOPPER)
             {
                 Trace.TraceWarning(string.Format("Scanner readiness check failed or empty hopper flagged during initialization. Status: {0}.", status));
                 // The flag is cleared here because this exit skips EvaluateScanRetrospective,
@@ -246,9 +234,9 @@ namespace WinFormsServer
 
         /// <summary>
         /// Decides whether to program endorsements from the model and pre-scan status. CX35 or
-        /// TS250 at -553, or any other model at 1 or -2147483631, skips setup. Everything else
-        /// rebuilds the endorsement on the STA thread from the request's Endorsement, falling back
-        /// to an empty one.
+        /// TS250 at -553, or any other model at 1 or MISSING_INKJET_CARTRIDGE, skips setup.
+        /// Everything else rebuilds the endorsement on the STA thread from the request's
+        /// Endorsement, falling back to an empty one.
         /// </summary>
         private void ConfigurePrintEndorsements(int status, string model)
         {
@@ -263,7 +251,7 @@ namespace WinFormsServer
             }
             else
             {
-                if (status == 1 || status == -2147483631)
+                if (status == 1 || status == DCCAPI.MISSING_INKJET_CARTRIDGE)
                 {
                     ready = true;
                 }
@@ -301,7 +289,7 @@ namespace WinFormsServer
         /// </summary>
         private ScanCheckProLib.IScanResults2 ExecuteBackgroundScanCycle(ImageFormats formats, ref int currentHardwareStatus)
         {
-            ScanCheckProLib.IScanResults2 localizedResult = null;
+            ScanCheckProLib.IScanResults2 passResult = null;
             int statusBuffer = 0;
             // Read once on the hub thread as a fallback. It is read again inside the action, and
             // that later value wins unless the parameter block throws first.
@@ -323,14 +311,14 @@ namespace WinFormsServer
 
                     try
                     {
-                        DCCAPI.BUICSetParam(DCCAPI.BPARAM_PRINTER, (int)1);
-                        DCCAPI.BUICSetParam(31, 1);
+                        DCCAPI.BUICSetParam(DCCAPI.BPARAM_PRINTER, 1);
+                        DCCAPI.BUICSetParam(DCCAPI.CFG_DEV_PRINTER, 1);
                         liveStatus = DCCAPI.BUICStatus();
                         Trace.TraceInformation("Modern Fleet Execution: Locking unmanaged data tags to 200 DPI for model: " + activeModel);
-                        DCCAPI.BUICSetParam(6, 1);
-                        DCCAPI.BUICSetParam(14, 1050);
-                        DCCAPI.BUICSetParam(111, 1);
-                        DCCAPI.BUICSetParam(18, 1);
+                        DCCAPI.BUICSetParam(DCCAPI.CFG_IMAGE_RESOLUTION, DCCAPI.CFG_IMAGE_RESOL_200X200);
+                        DCCAPI.BUICSetParam(DCCAPI.CFG_MAX_DOC_LENGTH, 1050);
+                        DCCAPI.BUICSetParam(DCCAPI.CFG_DOC_LENGTH_OVERRIDE, 1);
+                        DCCAPI.BUICSetParam(DCCAPI.CFG_DOUBLE_FEED_DETECTION, 1);
                     }
                     catch (Exception paramEx)
                     {
@@ -338,7 +326,7 @@ namespace WinFormsServer
                     }
 
                     // At status -553 or 1 the printer is turned off: the BMP print flags are
-                    // cleared, parameter BPARAM_PRINTER and parameter 31 are set to 0, and "%" is
+                    // cleared, BPARAM_PRINTER and CFG_DEV_PRINTER are set to 0, and "%" is
                     // stripped from the endorsement text. The scan then proceeds without ink.
                     if (liveStatus == -553 || liveStatus == 1)
                     {
@@ -357,7 +345,7 @@ namespace WinFormsServer
                             DCCAPI.IncBMPEndorse = false;
 
                             DCCAPI.BUICSetParam(DCCAPI.BPARAM_PRINTER, 0);
-                            DCCAPI.BUICSetParam(31, 0);
+                            DCCAPI.BUICSetParam(DCCAPI.CFG_DEV_PRINTER, 0);
                             liveStatus = DCCAPI.BUICStatus();
                         }
                         catch { }
@@ -365,23 +353,22 @@ namespace WinFormsServer
 
                     try
                     {
-                        localizedResult = (ScanCheckProLib.IScanResults2)ScanBatchCheckToMemory(formats, _scanCheckPro);
+                        passResult = (ScanCheckProLib.IScanResults2)ScanBatchCheckToMemory(formats, _scanCheckPro);
                     }
                     catch (COMException cex)
                     {
                         Trace.TraceWarning("Background loop caught unmanaged COM error: " + cex.Message + ". Routing to failure lane.");
-                        localizedResult = null;
+                        passResult = null;
                         statusBuffer = -999;
                     }
                     catch (Exception hardwareEx)
                     {
                         Trace.TraceError("Physical failure on scan execution pass: " + hardwareEx.Message);
-                        localizedResult = null;
+                        passResult = null;
                         statusBuffer = -999;
                     }
 
-                    // === LATENT HARDWARE CACHE & EMPTY-TRACK CHECK ===
-                    if (localizedResult != null && localizedResult.Checks > 0)
+                    if (passResult != null && passResult.Checks > 0)
                     {
                         string incomingMicr = _capturedEventMicrLine;
                         // Consumed and cleared so the same captured line cannot trigger the repeat
@@ -392,16 +379,16 @@ namespace WinFormsServer
                         {
                             Trace.TraceWarning("Ghost scan detected! Forcing driver to bypass cache and feed real paper.");
                             DCCAPI.BUICScan(15, "", "", "", "", "", "");
-                            try { localizedResult = (ScanCheckProLib.IScanResults2)ScanBatchCheckToMemory(formats, _scanCheckPro); }
-                            catch { localizedResult = null; }
+                            try { passResult = (ScanCheckProLib.IScanResults2)ScanBatchCheckToMemory(formats, _scanCheckPro); }
+                            catch { passResult = null; }
                         }
 
                         if (!string.IsNullOrEmpty(incomingMicr))
                             _lastProcessedMicr = incomingMicr;
                     }
 
-                    // === CACHE HARDWARE LIVE STATUS IMMEDIATELY WHILE ON ACTIVE STA POOL THREAD ===
-                    if (localizedResult != null && statusBuffer != -999)
+                    // The status after the pass is read here, still on the STA thread.
+                    if (passResult != null && statusBuffer != -999)
                     {
                         try { statusBuffer = DCCAPI.BUICStatus(); } catch { statusBuffer = -1; }
                     }
@@ -419,7 +406,7 @@ namespace WinFormsServer
             // Safe to read after WaitOne, because _actionComplete is only set once the action has
             // finished writing these locals.
             currentHardwareStatus = statusBuffer;
-            return localizedResult;
+            return passResult;
         }
 
         /// <summary>
@@ -434,19 +421,17 @@ namespace WinFormsServer
             {
                 string capturedMicrLine = string.Empty;
 
-                // STEP 1: Try safe extraction strategy 1 (File Scan Results)
                 try
                 {
                     if (scanResult.FileScanResults != null)
                     {
                         // Each source is read inside its own try so a failing COM property falls
                         // through to the next source instead of failing the pass.
-                        capturedMicrLine = ((ScanCheckProLib.IFileScanResults)scanResult.FileScanResults).MicrFile ?? string.Empty;
+                        capturedMicrLine = scanResult.FileScanResults.MicrFile ?? string.Empty;
                     }
                 }
                 catch { }
 
-                // STEP 2: Try safe extraction strategy 2 (File Scan Results 2)
                 if (string.IsNullOrEmpty(capturedMicrLine))
                 {
                     try
@@ -462,9 +447,7 @@ namespace WinFormsServer
                 // This overwrites the value the repeat check compares against, even when
                 // extraction gave an empty string.
                 _lastProcessedMicr = capturedMicrLine;
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceInformation(currentDateTime.ToString() + string.Format(" Scan pass verified successful via isolated property extraction. Extracted MICR Length: {0}", capturedMicrLine.Length));
+                Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + string.Format(" Scan pass verified successful via isolated property extraction. Extracted MICR Length: {0}", capturedMicrLine.Length));
                 _isHardwareCurrentlyExecuting = false;
                 return "Scan finished";
             }
@@ -487,9 +470,7 @@ namespace WinFormsServer
             }
             else
             {
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceInformation(currentDateTime.ToString() + string.Format(" Scan pass verified successful via unmounted print engine fallback loop. Status: {0}.", currentHardwareStatus));
+                Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + string.Format(" Scan pass verified successful via unmounted print engine fallback loop. Status: {0}.", currentHardwareStatus));
                 _isHardwareCurrentlyExecuting = false;
                 return "Scan finished";
             }
@@ -544,28 +525,27 @@ namespace WinFormsServer
                 _actionComplete.WaitOne();
             }
 
-            DateTime currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " Scan pass transaction lifecycle finalized.");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " Scan pass transaction lifecycle finalized.");
         }
 
         /// <summary>
-        /// Status -1, -102 and -2147483647 are always rejected. Status 1 and -2147483631 are always
-        /// accepted before any model check. After that, CX35, TS250 and unrecognised models also
-        /// accept 0 and -553, while TS230 and TS215 accept only 0 and 1.
+        /// Status -1, -102 and EMPTY_HOPPER are always rejected. Status 1 and
+        /// MISSING_INKJET_CARTRIDGE are always accepted before any model check. After that, CX35,
+        /// TS250 and unrecognised models also accept 0 and -553, while TS230 and TS215 accept only
+        /// 0 and 1.
         /// </summary>
         private bool IsScannerReady(string model, int status)
         {
             Trace.TraceInformation(string.Format("Validating hardware readiness via live BUICStatus. Model: {0}, Raw Hardware Status: {1}", model, status));
 
-            if (status == -1 || status == -102 || status == -2147483647)
+            if (status == -1 || status == -102 || status == DCCAPI.EMPTY_HOPPER)
             {
                 Trace.TraceInformation("BUICStatus reports an unsupported or bad parameter code. Halting pre-scan pipeline initialization safely.");
                 return false;
             }
 
             // Verbose diagnostic trace for missing ink cartridge state (Code 1)
-            if (status == 1 || status == -2147483631)
+            if (status == 1 || status == DCCAPI.MISSING_INKJET_CARTRIDGE)
             {
                 Trace.TraceInformation("Scanner missing ink cartridge state verified via status code 1. Bypassing state lock to allow document capture.");
                 return true;
@@ -592,7 +572,7 @@ namespace WinFormsServer
         /// </summary>
         private string GetScannerDescription()
         {
-            int model = DCCAPI.BUICGetParam(167);
+            int model = DCCAPI.BUICGetParam(DCCAPI.CFG_MISC_SCANNER_TYPE);
             string desc;
 
             switch (model)
@@ -666,7 +646,6 @@ namespace WinFormsServer
             
             Trace.TraceInformation(string.Format("{0}: Initializing Digital Check hardware tracking contexts.", DateTime.Now));
 
-            // 1. --- WRAPPED INITIALIZE IN NATIVE COM EXCEPTION CATCHER ---
             try
             {
                 _scanCheckPro.Initialize();
@@ -681,7 +660,7 @@ namespace WinFormsServer
             {
                 // Reads DevPrinter before GetScannerInfo, so a failure on either property lands in
                 // the same catch.
-                ScanCheckProLib.DevPrinterEnum test = _scanCheckPro.DevPrinter;
+                _ = _scanCheckPro.DevPrinter;
 
                 serialNumber = _scanCheckPro.GetScannerInfo().SerialNumber;
                 Trace.TraceInformation(string.Format("{0}: Successfully extracted scanner serial number: {1}", DateTime.Now, serialNumber));
@@ -693,7 +672,6 @@ namespace WinFormsServer
                 serialNumber = "UNKNOWN_RECOVERY_NODE";
             }
 
-            // 2. Configuration setup
             var deserializedParam = deserializedJson as InputParams ?? new InputParams { UserName = string.Empty, ClientId = string.Empty, BranchId = string.Empty };
             Endorsement endorsement = deserializedParam.Endorsement ?? new Endorsement();
 
@@ -706,12 +684,9 @@ namespace WinFormsServer
                 Trace.TraceWarning("Initialization setup endorsement bypass: " + epEx.Message);
             }
 
-            // === DETACH AND REATTACH EVENT SINKS ===
-            {
-                // Detach first so re-initialization does not leave two handlers subscribed.
-                try { DetachCompleteHandler(); } catch { }
-                this.AddCompleteHandler();
-            }
+            // Detach first so re-initialization does not leave two handlers subscribed.
+            try { DetachCompleteHandler(); } catch { }
+            this.AddCompleteHandler();
         }
 
         /// <summary>
@@ -888,9 +863,7 @@ namespace WinFormsServer
             virtualEndorsementOptions.Mode = VirtualEndorsementModeEnum.virtualEndorsementModeFront;
             
             scanCheckPro.SetVirtualEndorsementOptions(virtualEndorsementOptions);
-            DateTime currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " In SetVirtualEndorsement is completed. ");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " In SetVirtualEndorsement is completed. ");
         }
 
         /// <summary>
@@ -924,14 +897,10 @@ namespace WinFormsServer
             else
             {
                 message = "Unable to configure physical endorsement because scanner is not equiped with print cartridge.";
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceWarning(currentDateTime.ToString() + " In SetPhysicalEndorsement. " + message);
+                Trace.TraceWarning(DateTime.Now.ToLocalTime().ToString() + " In SetPhysicalEndorsement. " + message);
             }
             
-            DateTime currentDateTime2 = DateTime.Now;
-            currentDateTime2 = currentDateTime2.ToLocalTime();
-            Trace.TraceInformation(currentDateTime2.ToString() + " SetPhysicalEndorsement is completed. ");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " SetPhysicalEndorsement is completed. ");
             return message;
         }
 
@@ -941,9 +910,7 @@ namespace WinFormsServer
         /// </summary>
         private void AddCompleteHandler()
         {
-            DateTime currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " In AddCompleteHandler.");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " In AddCompleteHandler.");
 
             if (_scanCheckPro == null)
             {
@@ -963,9 +930,7 @@ namespace WinFormsServer
             ScanComplete = new _IScProEvents_ScanCompleteEventHandler(this.ScanCheckPro_ScanComplete);
             _scanCheckPro.ScanComplete += ScanComplete;
 
-            currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " ScanComplete event handler successfully attached.");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " ScanComplete event handler successfully attached.");
         }
 
         /// <summary>
@@ -973,9 +938,7 @@ namespace WinFormsServer
         /// </summary>
         private static void DetachCompleteHandler()
         {
-            DateTime currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " In DetachCompleteHandler.");
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " In DetachCompleteHandler.");
 
             if (_scanCheckPro == null)
             {
@@ -998,9 +961,7 @@ namespace WinFormsServer
         {
             try
             {
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceInformation(currentDateTime.ToString() + " In Scan Complete function.");
+                Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " In Scan Complete function.");
                 _capturedEventMicrLine = scanResult.MicrCode;
 
                 // Safety check: make sure the scanner and input parameters are present before running
@@ -1020,9 +981,7 @@ namespace WinFormsServer
                     // _users indexing throws if the connection has left, and the catch below logs
                     // that as a failed send.
                     Clients.Caller.addMessage(_users[Context.ConnectionId], jsonStr);
-                    currentDateTime = DateTime.Now;
-                    currentDateTime = currentDateTime.ToLocalTime();
-                    Trace.TraceInformation(currentDateTime.ToString() + " Scan Complete payload transmitted directly over the active Caller proxy lane.");
+                    Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " Scan Complete payload transmitted directly over the active Caller proxy lane.");
                 }
             }
             catch (Exception e)
@@ -1032,9 +991,7 @@ namespace WinFormsServer
                 {
                     message = e.InnerException.Message;
                 }
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceError(currentDateTime.ToString() + " In Scan Complete function's Exception:" + message);
+                Trace.TraceError(DateTime.Now.ToLocalTime().ToString() + " In Scan Complete function's Exception:" + message);
             }
         }
         /// <summary>
@@ -1052,9 +1009,7 @@ namespace WinFormsServer
             }
             else
             {
-                DateTime currentDateTime = DateTime.Now;
-                currentDateTime = currentDateTime.ToLocalTime();
-                Trace.TraceWarning(currentDateTime.ToString() + "In ScanBatchCheckToMemory: No image formats specified.");
+                Trace.TraceWarning(DateTime.Now.ToLocalTime().ToString() + "In ScanBatchCheckToMemory: No image formats specified.");
                 throw new ArgumentOutOfRangeException("formats", "No image formats specified.");
             }
             return result;
@@ -1068,12 +1023,10 @@ namespace WinFormsServer
         {
             var documentstageRequest = new DocumentstageRequest();
 
-            // STEP 1: Extract the raw image buffers
             IMemoryScanResult memoryScanResult = scanResult.MemoryScanResult;
             Array documentBackBuffer = memoryScanResult.BackImageTiff;
             Array documentFrontBuffer = memoryScanResult.FrontImageTiff;
 
-            // STEP 2: Populate the request for the scanned document
             if (deserializedJson != null && scanResult != null)
             {
                 try
@@ -1100,9 +1053,7 @@ namespace WinFormsServer
                 {
                     string message = e.Message;
                     if (e.InnerException != null) message = e.InnerException.Message;
-                    DateTime currentDateTime = DateTime.Now;
-                    currentDateTime = currentDateTime.ToLocalTime();
-                    Trace.TraceError(currentDateTime.ToString() + "In CollectResult with exception: " + message);
+                    Trace.TraceError(DateTime.Now.ToLocalTime().ToString() + "In CollectResult with exception: " + message);
                     throw;
                 }
             }
@@ -1233,10 +1184,7 @@ namespace WinFormsServer
         /// </summary>
         public void Send(string parameters)
         {
-            // === INBOUND SIGNALR LOG ===
-            DateTime currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " Inbound hub 'Send' triggered with payload: " + parameters);
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " Inbound hub 'Send' triggered with payload: " + parameters);
 
             MessageReceived?.Invoke(Context.ConnectionId, parameters);
 
@@ -1246,10 +1194,7 @@ namespace WinFormsServer
             // Dispatch the result back to all connected clients
             Clients.All.addMessage(_users[Context.ConnectionId], res);
 
-            // === OUTBOUND SIGNALR LOG ===
-            currentDateTime = DateTime.Now;
-            currentDateTime = currentDateTime.ToLocalTime();
-            Trace.TraceInformation(currentDateTime.ToString() + " Outbound hub broadcast complete: " + res);
+            Trace.TraceInformation(DateTime.Now.ToLocalTime().ToString() + " Outbound hub broadcast complete: " + res);
         }
     }
 }
