@@ -922,9 +922,9 @@ namespace WinFormsServer.DccApi
         {
             try
             {
-                int cfgMisc = BUICGetParam(DccApi.DCCAPI.CFG_NET_CONNECTED);
+                int cfgMisc = BUICGetParam(CFG_NET_CONNECTED);
                 if (cfgMisc == 1) return true;
-                int cfgInterface = BUICGetParam(DccApi.DCCAPI.CFG_MISC_INTERFACE_TYPE);
+                int cfgInterface = BUICGetParam(CFG_MISC_INTERFACE_TYPE);
                 return cfgInterface == 2;
             }
             catch
@@ -946,22 +946,20 @@ namespace WinFormsServer.DccApi
             int lScannerSettings = 0;
             int lBatchConsumed = 0;
             StringBuilder Temp = new StringBuilder(255);
-            string strFrank = string.Empty;
             // Temp has room for 255 characters but the driver is given a limit of 100, so the
             // capacity stays above that limit. On a BX7200 the return value, kept as
             // lBatchCounter, becomes the document argument for pocket selection.
             lBatchCounter = funcTS200GetMICR(Temp, 100);
             // The model is read on every call. Only a value equal to BX7200 (7200) takes the
             // per-document pocket call; every other value goes to TS400SetPocket.
-            lScannerSettings = BUICGetParam((int)CFG_MISC_SCANNER_TYPE);
+            lScannerSettings = BUICGetParam(CFG_MISC_SCANNER_TYPE);
             if (lScannerSettings == DCCAPI.BX7200)
             {
-                lBatchConsumed = DCCMicrGetWidth10Inches((int)lBatchCounter);
-                int lBatchConsumedTest = (int)lBatchConsumed;
+                lBatchConsumed = DCCMicrGetWidth10Inches(lBatchCounter);
                 // BX7200SetPocket names the document by lBatchCounter as well as the pocket,
                 // whereas TS400SetPocket takes only the pocket. The length test counts the
                 // characters up to the first null the driver wrote.
-                if (Temp.ToString().Length < 5) { lRet = BX7200SetPocket((int)lBatchCounter, 1); } else { lRet = BX7200SetPocket((int)lBatchCounter, 0); }
+                if (Temp.ToString().Length < 5) { lRet = BX7200SetPocket(lBatchCounter, 1); } else { lRet = BX7200SetPocket(lBatchCounter, 0); }
             }
             else
             {
@@ -975,7 +973,7 @@ namespace WinFormsServer.DccApi
         /// </summary>
         public static void UserStart_Callback(int dwReason)
         {
-            if (BUICGetParam((int)DCCAPI.CFG_MISC_SCANNER_TYPE) == DCCAPI.BX7200)
+            if (BUICGetParam(CFG_MISC_SCANNER_TYPE) == DCCAPI.BX7200)
                 bStartScan = true;
         }
         /// <summary>
@@ -989,7 +987,7 @@ namespace WinFormsServer.DccApi
             {
                 // Writing 1 to CFG_SCANNER_DISABLED is the pause; nothing in this class writes it
                 // back to 0.
-                BUICSetParam((int)DCCAPI.CFG_SCANNER_DISABLED, 1);
+                BUICSetParam(CFG_SCANNER_DISABLED, 1);
                 // MessageBox.Show is modal and returns only when the notice is closed, so the
                 // caller of this callback waits until then. The same holds for every notice below.
                 System.Windows.Forms.MessageBox.Show("Demo TS500 Pause Button Pressed");
